@@ -167,6 +167,7 @@ namespace EasyRobocopy
         public bool bolXN;
         public bool bolXO;
         public bool bolXX;
+        public bool bolXL;
         public bool bolIS;
         public bool bolIT;
         public bool bolMAX;

@@ -598,31 +598,32 @@ namespace EasyRobocopy
 
 		private void btnRefFrom_Click(object sender, System.EventArgs e)
 		{
-			folderBrowserDialog1.Description = "コピー元フォルダを指定してください";
-			if (!txtFrom.Text.Equals(""))
-			{
-				folderBrowserDialog1.SelectedPath = txtFrom.Text;
-			}
-			DialogResult result = folderBrowserDialog1.ShowDialog();
-
-			if (result == System.Windows.Forms.DialogResult.OK)
-			{
-				txtFrom.Text = folderBrowserDialog1.SelectedPath;
-			}
+			SelectFolder(txtFrom, "コピー元フォルダを指定してください");
 		}
 
 		private void btnRefTo_Click(object sender, System.EventArgs e)
 		{
-			folderBrowserDialog1.Description = "コピー先フォルダを指定してください";
-			if (!txtTo.Text.Equals(""))
+			SelectFolder(txtTo, "コピー先フォルダを指定してください");
+		}
+
+		/// <summary>
+		/// フォルダ選択ダイアログで選んだフォルダをテキストボックスに入れる
+		/// </summary>
+		/// <remarks>
+		/// ダイアログはテキストボックスのフォルダから始まる
+		/// </remarks>
+		private void SelectFolder(TextBox objText, string strDescription)
+		{
+			folderBrowserDialog1.Description = strDescription;
+			if (!objText.Text.Equals(""))
 			{
-				folderBrowserDialog1.SelectedPath = txtTo.Text;
+				folderBrowserDialog1.SelectedPath = objText.Text;
 			}
 			DialogResult result = folderBrowserDialog1.ShowDialog();
 
 			if (result == System.Windows.Forms.DialogResult.OK)
 			{
-				txtTo.Text = folderBrowserDialog1.SelectedPath;
+				objText.Text = folderBrowserDialog1.SelectedPath;
 			}
 		}
 
@@ -906,7 +907,7 @@ namespace EasyRobocopy
 			}
 			for (int i = 0; i < intFilled; i++)
 			{
-				// Hours stand at the even places, minutes at the odd ones.
+				// Here all four boxes are filled, or none. Hours stand at the even places, minutes at the odd ones.
 				if (!int.TryParse(objRH[i].Text, out intValue) || intValue > (i % 2 == 0 ? 23 : 59))
 				{
 					return "[/RH]コピーを実行する時間は、時を00～23、分を00～59の範囲で入力してください。";
@@ -927,16 +928,13 @@ namespace EasyRobocopy
 		/// バッチファイル作成
 		/// </summary>
 		/// <remarks>
-		/// cmdが読めるよう、システム既定の文字コードで書き込む
+		/// cmdが読めるよう、システム既定の文字コードでBOMを付けずに書き込む
 		/// </remarks>
 		private string MakeBatchFile(string strPath, string strCommand)
 		{
 			try
 			{
-				using (StreamWriter objWriter = new StreamWriter(strPath, false, Encoding.Default))
-				{
-					objWriter.WriteLine(strCommand);
-				}
+				File.WriteAllBytes(strPath, Encoding.Default.GetBytes(strCommand + Environment.NewLine));
 			}
 			catch (Exception ex)
 			{

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -226,7 +227,7 @@ namespace EasyRobocopy.Tests
             string strBatch = Path.Combine(strTemp, "nightly.bat");
             SetOptionsAcrossTabs();
             Assert.Equal("", Call(objForm, "MakeBatchFile", strBatch, "robocopy " + Args(objForm)));
-            Assert.Equal("robocopy " + ARGS_ACROSS_TABS + Environment.NewLine, File.ReadAllText(strBatch));
+            Assert.Equal("robocopy " + ARGS_ACROSS_TABS + Environment.NewLine, Encoding.Default.GetString(File.ReadAllBytes(strBatch)));
             Assert.NotEqual("", Call(objForm, "MakeBatchFile", Path.Combine(strTemp, "missing", "a.bat"), "robocopy"));
         }
 

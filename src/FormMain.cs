@@ -213,6 +213,10 @@ namespace EasyRobocopy
 			saveFileDialog1.AddExtension = true;
 			saveFileDialog1.DefaultExt = "bat";
 			DialogResult result = saveFileDialog1.ShowDialog();
+			// saveFileDialog1 is shared with the log and job browse buttons, so the ".bat" default
+			// is cleared here, also on cancel, to keep it off those later dialogs.
+			saveFileDialog1.AddExtension = false;
+			saveFileDialog1.DefaultExt = "";
 			
 			if (result == System.Windows.Forms.DialogResult.OK)
 			{
@@ -222,10 +226,6 @@ namespace EasyRobocopy
 			{
 				return;
 			}
-			// saveFileDialog1 is shared with the log and job browse buttons, so the ".bat" default
-			// is cleared here to keep it off those later dialogs.
-			saveFileDialog1.AddExtension = false;
-			saveFileDialog1.DefaultExt = "";
 			
 			// The startup entry is registered only after the batch file has been written without
 			// error.
@@ -351,6 +351,10 @@ namespace EasyRobocopy
 				saveFileDialog1.AddExtension = true;
 				saveFileDialog1.DefaultExt = OBJ_GBS.SETTING_EXT;
 				DialogResult result = saveFileDialog1.ShowDialog();
+				// Cleared for the same reason as in the batch handler, since this dialog instance
+				// is shared with the browse buttons.
+				saveFileDialog1.AddExtension = false;
+				saveFileDialog1.DefaultExt = "";
 			
 				if (result == System.Windows.Forms.DialogResult.OK)
 				{
@@ -360,10 +364,6 @@ namespace EasyRobocopy
 				{
 					return;
 				}
-				// Cleared for the same reason as in the batch handler, since this dialog instance
-				// is shared with the browse buttons.
-				saveFileDialog1.AddExtension = false;
-				saveFileDialog1.DefaultExt = "";
 			}
 			else
 			{
@@ -392,8 +392,15 @@ namespace EasyRobocopy
 
 			// Removes APPDIR and the following backslash, e.g. APPDIR + "\default.ini" gives
 			// "default.ini", the same form cmbConfig_SelectedIndexChanged joins back onto APPDIR.
-			// This assumes strSavePath starts with APPDIR.
-			cmbConfig.Text = strSavePath.Substring(OBJ_GBS.APPDIR.Length + 1);
+			// A file saved in another folder is not in the list, so "<新規作成>" is selected.
+			if (Path.GetDirectoryName(strSavePath).Equals(OBJ_GBS.APPDIR, StringComparison.OrdinalIgnoreCase))
+			{
+				cmbConfig.Text = strSavePath.Substring(OBJ_GBS.APPDIR.Length + 1);
+			}
+			else
+			{
+				cmbConfig.SelectedIndex = 0;
+			}
 			MessageBox.Show("設定を保存しました。", "設定ファイル保存", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			return;
 		}

@@ -295,5 +295,36 @@ namespace EasyRobocopy.Tests
             Assert.False(Txt("txtLev").Enabled);
             Assert.Equal("30", Txt("txtW").Text);
         }
+
+        [Fact]
+        public void SettingsSavedOutsideTheAppFolderLeaveNewSelected()
+        {
+            string strIni = Path.Combine(strTemp, "other.ini");
+            Txt("txtFrom").Text = strTemp;
+            Txt("txtTo").Text = strTemp;
+            objForm.Show();
+            using (System.Windows.Forms.Timer objTimer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                // Answers the save dialog with strIni, then closes the message that follows.
+                objTimer.Tick += (s, e) =>
+                {
+                    foreach (Form objDialog in Application.OpenForms.Cast<Form>().Where(f => f != objForm).ToList())
+                    {
+                        ComboBox objName = objDialog.Controls.OfType<ComboBox>().FirstOrDefault(c => c.Text == "default");
+                        if (objName == null)
+                        {
+                            objDialog.Close();
+                            continue;
+                        }
+                        objName.Text = strIni;
+                        objDialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                    }
+                };
+                objTimer.Start();
+                Call(objForm, "btnSaveSetting_Click", null, EventArgs.Empty);
+            }
+            Assert.True(File.Exists(strIni));
+            Assert.Equal("<新規作成>", Find<ComboBox>(objForm, "cmbConfig").SelectedItem);
+        }
     }
 }
